@@ -1,0 +1,38 @@
+using System;
+using UnityEngine;
+
+[System.Serializable]
+public partial class RotateObject : UnityEngine.MonoBehaviour {
+    public RotateObject() {
+        rotationSpeed = 10f;
+        lerpSpeed = 1f;
+        speed = new UnityEngine.Vector3();
+        avgSpeed = new UnityEngine.Vector3();
+        targetSpeedX = new UnityEngine.Vector3();
+    }
+
+    public virtual void OnMouseDown() {
+        dragging = true;
+    }
+
+    public virtual void Update() {
+        if (UnityEngine.Input.GetMouseButton(0) && dragging) {
+            speed = new UnityEngine.Vector3(-UnityEngine.Input.GetAxis("Mouse X"), UnityEngine.Input.GetAxis("Mouse Y"), 0);
+            avgSpeed = UnityEngine.Vector3.Lerp(avgSpeed, speed, UnityEngine.Time.deltaTime*5);
+        } else {
+            if (dragging) {
+                speed = avgSpeed;
+                dragging = false;
+            }
+
+            float step21 = UnityEngine.Time.deltaTime*lerpSpeed;
+            speed = UnityEngine.Vector3.Lerp(speed, UnityEngine.Vector3.zero, step21);
+        }
+
+        transform.Rotate(UnityEngine.Camera.main.transform.up*speed.x*rotationSpeed, UnityEngine.Space.World);
+        transform.Rotate(UnityEngine.Camera.main.transform.right*speed.y*rotationSpeed, UnityEngine.Space.World);
+    }
+
+    public virtual void Main() {
+    }
+}
