@@ -3,6 +3,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class NewBehaviourScript2 : UnityEngine.MonoBehaviour {
+    public int rotSpeed;
     public NewBehaviourScript2() {
         rotSpeed = 30;
     }

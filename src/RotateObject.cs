@@ -3,6 +3,12 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class RotateObject : UnityEngine.MonoBehaviour {
+    public float rotationSpeed;
+    public float lerpSpeed;
+    public UnityEngine.Vector3 speed;
+    public UnityEngine.Vector3 avgSpeed;
+    public UnityEngine.Vector3 targetSpeedX;
+    private bool dragging;
     public RotateObject() {
         rotationSpeed = 10f;
         lerpSpeed = 1f;
