@@ -1,4 +1,3 @@
-// Tests of both scripts, through the Unity stand-in.
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using UnityEngine;
 
