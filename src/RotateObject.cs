@@ -31,8 +31,7 @@ public partial class RotateObject : UnityEngine.MonoBehaviour {
                 dragging = false;
             }
 
-            float step21 = UnityEngine.Time.deltaTime*lerpSpeed;
-            speed = UnityEngine.Vector3.Lerp(speed, UnityEngine.Vector3.zero, step21);
+            speed = UnityEngine.Vector3.Lerp(speed, UnityEngine.Vector3.zero, UnityEngine.Time.deltaTime*lerpSpeed);
         }
 
         transform.Rotate(UnityEngine.Camera.main.transform.up*speed.x*rotationSpeed, UnityEngine.Space.World);
